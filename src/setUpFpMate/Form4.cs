@@ -170,9 +170,10 @@ namespace setUpFpMate
             // 
             // Form4
             // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("$this.BackgroundImage")));
             this.ClientSize = new System.Drawing.Size(504, 388);
-            this.ControlBox = false;
             this.Controls.Add(this.lblInfo1);
             this.Controls.Add(this.cancelButton);
             this.Controls.Add(this.lblMain);
