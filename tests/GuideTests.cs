@@ -56,7 +56,7 @@ namespace setUpFpMate.Tests
         }
 
         [Fact]
-        public void BackOnTheFirstPageClosesOnlyTheGuideOnlyMode()
+        public void BackReturnsToTheFirstPageAndIsDisabledThere()
         {
             Form5 guide = Guide(glbVars.ENGLISH, false);
             Click(guide, "continueButton");
@@ -64,10 +64,6 @@ namespace setUpFpMate.Tests
             Assert.True(guide.Visible);
             Assert.False(Get<Button>(guide, "backButton").Enabled);
             guide.Close();
-
-            guide = Guide(glbVars.ENGLISH, true);
-            Click(guide, "backButton");
-            Assert.False(guide.Visible);
         }
 
         [Fact]

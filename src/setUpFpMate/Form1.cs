@@ -12,6 +12,7 @@ namespace setUpFpMate
 	{
 		private System.Windows.Forms.Button continueButton;
 		private System.Windows.Forms.Button cancelButton;
+		private System.Windows.Forms.Button tmcomUsbGuide;
 		private System.Windows.Forms.Label lblMain;
         private System.Windows.Forms.Label lblMain2;
         private System.Windows.Forms.ComboBox languageComboBox;
@@ -79,6 +80,7 @@ namespace setUpFpMate
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.continueButton = new System.Windows.Forms.Button();
             this.cancelButton = new System.Windows.Forms.Button();
+            this.tmcomUsbGuide = new System.Windows.Forms.Button();
             this.lblMain = new System.Windows.Forms.Label();
             this.lblMain2 = new System.Windows.Forms.Label();
             this.languageComboBox = new System.Windows.Forms.ComboBox();
@@ -109,6 +111,17 @@ namespace setUpFpMate
             this.cancelButton.Text = "Annulla";
             this.cancelButton.UseVisualStyleBackColor = true;
             this.cancelButton.Click += new System.EventHandler(this.cancelButton_Click);
+            // 
+            // tmcomUsbGuide
+            // 
+            this.tmcomUsbGuide.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tmcomUsbGuide.Location = new System.Drawing.Point(20, 343);
+            this.tmcomUsbGuide.Name = "tmcomUsbGuide";
+            this.tmcomUsbGuide.Size = new System.Drawing.Size(100, 40);
+            this.tmcomUsbGuide.TabIndex = 43;
+            this.tmcomUsbGuide.Text = "Guida USB";
+            this.tmcomUsbGuide.UseVisualStyleBackColor = true;
+            this.tmcomUsbGuide.Click += new System.EventHandler(this.tmcomUsbGuide_Click);
             // 
             // lblMain
             // 
@@ -172,6 +185,7 @@ namespace setUpFpMate
             this.Controls.Add(this.lblMain);
             this.Controls.Add(this.continueButton);
             this.Controls.Add(this.cancelButton);
+            this.Controls.Add(this.tmcomUsbGuide);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Location = new System.Drawing.Point(350, 250);
             this.Name = "Form1";
@@ -193,6 +207,7 @@ namespace setUpFpMate
 
 				cancelButton.Text = "Annulla";
 				continueButton.Text = "Installa";
+				tmcomUsbGuide.Text = "Guida USB";
 				lblMain.Text = "Installazione guidata di MivolixFpMate\n";
                 if ( glbVars.cpu64bit ) lblMain.Text = lblMain.Text + "Per Sistema Operativo a 64 bit";
                 else lblMain.Text = lblMain.Text + "Per Sistema Operativo a 32 bit";
@@ -211,6 +226,7 @@ namespace setUpFpMate
 
 				cancelButton.Text = "Cancel";
 				continueButton.Text = "Install";
+				tmcomUsbGuide.Text = "USB Guide";
 				lblMain.Text = "Welcome to the MivolixFpMate Setup Wizard\n";
 				if ( glbVars.cpu64bit) lblMain.Text = lblMain.Text + "64 bit Operating System";
                 else lblMain.Text = lblMain.Text + "32 bit Operating System";
