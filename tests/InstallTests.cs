@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
 using global;
@@ -76,6 +77,29 @@ namespace setUpFpMate.Tests
             Assert.True(glbVars.endProgram);
             Assert.True(setup.IsDisposed);
             Assert.True(welcome.IsDisposed);
+        }
+
+        [Fact]
+        public void OnA32BitSystemYesAlsoReplacesTheDriverFileAndRunsThe32BitPatch()
+        {
+            string folder = CopyOfStubs();
+            string patch = Path.Combine(folder, "SETUPFILES", "UPDATETMCOMUSB32");
+            Directory.CreateDirectory(patch);
+            File.WriteAllText(Path.Combine(patch, "EpsCe.sys"), "driver");
+            File.WriteAllText(Path.Combine(patch, "EpsCa.exe"), "#!/bin/sh\nexit 0\n");
+            Process.Start("chmod", "+x \"" + Path.Combine(patch, "EpsCa.exe") + "\"").WaitForExit();
+            // Under Mono the code's C:\WINDOWS\... path names a folder "C:" in the working folder.
+            Directory.CreateDirectory(Path.Combine(folder, "C:", "WINDOWS", "system32", "drivers"));
+            Form1 welcome = Start(folder);
+            glbVars.cpu64bit = false;
+            Run(() => Click(welcome, "continueButton"), () =>
+            {
+                Form2 setup = Open<Form2>();
+                Click(setup, "continueUsb");
+                Assert.True(glbVars.installedTmComUsb);
+                Assert.True(File.Exists(Path.Combine(folder, "C:", "WINDOWS", "system32", "drivers", "EpsCe.sys")));
+                Click(setup, "cancelButton");
+            }, () => Answer("Yes"));
         }
 
         [Fact]

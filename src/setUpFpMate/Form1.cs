@@ -268,7 +268,7 @@ namespace setUpFpMate
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            if (UIntPtr.Size == 8) glbVars.cpu64bit = true;
+            if (Environment.Is64BitOperatingSystem) glbVars.cpu64bit = true;
 
             languageComboBox.Text = "Eglish";
             languageComboBox.Items.Add("English");

@@ -217,6 +217,7 @@ namespace setUpFpMate
             // The exit code is passed back unchanged; the caller treats 0 as success and anything
             // else as failure.
             result = msiextract.ExitCode;
+            msiextract.Dispose();
             
 
             return result;
@@ -480,6 +481,7 @@ lblInfo2_4.Text = "Install USB Driver?\n";
             driverTmUsb.WaitForExit();
 
             result = driverTmUsb.ExitCode;        
+            driverTmUsb.Dispose();
             
             return result;
         }
@@ -503,6 +505,7 @@ lblInfo2_4.Text = "Install USB Driver?\n";
             msiextract.WaitForExit();
 
             result = msiextract.ExitCode;
+            msiextract.Dispose();
             
 
             return result;
@@ -536,12 +539,13 @@ lblInfo2_4.Text = "Install USB Driver?\n";
             {
                 File.Delete(@"C:\WINDOWS\system32\drivers\EpsCe.sys");
                 File.Copy(@"SETUPFILES\UPDATETMCOMUSB32\EpsCe.sys", @"C:\WINDOWS\system32\drivers\EpsCe.sys");
-                 msiextract = Process.Start("SETUPFILES\\UPDATETMCOMUSB64\\EpsCa.exe", "-i -s1");
+                 msiextract = Process.Start("SETUPFILES\\UPDATETMCOMUSB32\\EpsCa.exe", "-i -s1");
             }
             Application.DoEvents();
             msiextract.WaitForExit();
 
             result = msiextract.ExitCode;
+            msiextract.Dispose();
 
 
             return result;
