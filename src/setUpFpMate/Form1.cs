@@ -154,7 +154,7 @@ namespace setUpFpMate
             this.languageComboBox.Size = new System.Drawing.Size(103, 21);
             this.languageComboBox.TabIndex = 40;
             this.languageComboBox.Text = "English";
-            this.languageComboBox.SelectedIndexChanged += new System.EventHandler(this.countryComboBox_SelectedIndexChanged);
+            this.languageComboBox.SelectedIndexChanged += new System.EventHandler(this.languageComboBox_SelectedIndexChanged);
             // 
             // italianFlag
             // 
@@ -278,12 +278,12 @@ namespace setUpFpMate
                        
         }
 
-        private void countryComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        private void languageComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string renLanguage = (string)languageComboBox.SelectedItem;
-            if (renLanguage == "English") setLanguageForm(glbVars.ENGLISH);
+            string selectedLanguage = (string)languageComboBox.SelectedItem;
+            if (selectedLanguage == "English") setLanguageForm(glbVars.ENGLISH);
             else setLanguageForm(glbVars.ITALIAN);
 
-        } // countryComboBox_SelectedIndexChanged       
+        } // languageComboBox_SelectedIndexChanged       
     }
 }
