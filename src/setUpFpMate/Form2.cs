@@ -191,7 +191,7 @@ namespace setUpFpMate
         /*Installa EPSONFPMATE*/
         private int mivolixFpMateInstall()
         {
-            Process msiextract;
+            Process msiexec;
             int result;
             // The progress text can only be painted through the DoEvents call below, because
             // WaitForExit then blocks the UI thread until the installer ends.
@@ -203,21 +203,21 @@ namespace setUpFpMate
             
             
             /*avvia installazione*/
-            string arg64 = " /quiet /i SETUPFILES\\EPSONFPMATE\\MivolixFpMate.msi ALLUSERS=1"; 
+            string arguments = " /quiet /i SETUPFILES\\EPSONFPMATE\\MivolixFpMate.msi ALLUSERS=1"; 
 
             // /quiet runs the package with no user interface and ALLUSERS=1 makes a per-machine
             // install. The relative SETUPFILES path resolves against the current working
             // directory, so the setup must run from the folder that holds SETUPFILES. If msiexec
             // cannot be started, Process.Start throws instead of returning an exit code.
-            msiextract = Process.Start("msiexec", arg64);
+            msiexec = Process.Start("msiexec", arguments);
             Application.DoEvents();
             // The window does not respond to input until the child process exits.
-            msiextract.WaitForExit();
+            msiexec.WaitForExit();
 
             // The exit code is passed back unchanged; the caller treats 0 as success and anything
             // else as failure.
-            result = msiextract.ExitCode;
-            msiextract.Dispose();
+            result = msiexec.ExitCode;
+            msiexec.Dispose();
             
 
             return result;
@@ -499,13 +499,13 @@ lblInfo2_4.Text = "Install USB Driver?\n";
                 lblInfo2_3.Text = "3 - Installazione TM Virtual Port Driver in corso";
             
                     /*avvia installazione*/
-             Process msiextract = Process.Start(@"SETUPFILES\VIRTUALPORTDRIVER\TMVirtualPortDriver500aE.exe", "-s1");
+             Process driverTmComUsb = Process.Start(@"SETUPFILES\VIRTUALPORTDRIVER\TMVirtualPortDriver500aE.exe", "-s1");
 
             Application.DoEvents();
-            msiextract.WaitForExit();
+            driverTmComUsb.WaitForExit();
 
-            result = msiextract.ExitCode;
-            msiextract.Dispose();
+            result = driverTmComUsb.ExitCode;
+            driverTmComUsb.Dispose();
             
 
             return result;
@@ -527,25 +527,25 @@ lblInfo2_4.Text = "Install USB Driver?\n";
                 lblInfo2_3.Text = "3 - Installazione TM Virtual Port Driver in corso";
 
             /*avvia installazione*/
-            Process msiextract;
+            Process patchTmComUsb;
             if (glbVars.cpu64bit)
             {
                 File.Delete(@"C:\WINDOWS\system32\drivers\EpsCe.sys");
                 File.Copy(@"SETUPFILES\UPDATETMCOMUSB64\EpsCe.sys", @"C:\WINDOWS\system32\drivers\EpsCe.sys");
                   
-                 msiextract = Process.Start("SETUPFILES\\UPDATETMCOMUSB64\\EpsCa.exe", "-i -s1");
+                 patchTmComUsb = Process.Start("SETUPFILES\\UPDATETMCOMUSB64\\EpsCa.exe", "-i -s1");
             }
             else
             {
                 File.Delete(@"C:\WINDOWS\system32\drivers\EpsCe.sys");
                 File.Copy(@"SETUPFILES\UPDATETMCOMUSB32\EpsCe.sys", @"C:\WINDOWS\system32\drivers\EpsCe.sys");
-                 msiextract = Process.Start("SETUPFILES\\UPDATETMCOMUSB32\\EpsCa.exe", "-i -s1");
+                 patchTmComUsb = Process.Start("SETUPFILES\\UPDATETMCOMUSB32\\EpsCa.exe", "-i -s1");
             }
             Application.DoEvents();
-            msiextract.WaitForExit();
+            patchTmComUsb.WaitForExit();
 
-            result = msiextract.ExitCode;
-            msiextract.Dispose();
+            result = patchTmComUsb.ExitCode;
+            patchTmComUsb.Dispose();
 
 
             return result;
