@@ -57,7 +57,7 @@ namespace setUpFpMate
             // other methods test for 1 and fall back to Italian, so only 0 and 1 give one language
             // throughout. Example: language 0 on a 64-bit system gives the heading 'Installazione
             // guidata di MivolixFpMate', then 'Per Sistema Operativo a 64 bit' on a new line.
-            if (glbVars.language == 0)
+            if (glbVars.language == glbVars.ITALIAN)
             {
                     lblMain.Text = "Installazione guidata di MivolixFpMate\n";
                
@@ -130,7 +130,7 @@ namespace setUpFpMate
                 // install error; the message tells the user to remove an already installed version
                 // first.
                 string messageErr;
-                if (glbVars.language == 0)
+                if (glbVars.language == glbVars.ITALIAN)
                 {
                     lblInfo1_2.Text = "1 - Installazione MivolixFpMate non riuscita";
                     messageErr="Installazione MivolixFpMate non riuscita.\n";
@@ -168,7 +168,7 @@ namespace setUpFpMate
             }
             else
             {/*successo*/
-                if (glbVars.language == 1)
+                if (glbVars.language == glbVars.ENGLISH)
                     lblInfo1_2.Text = "1 - MivolixFpMate installed\n";
                 else
                     lblInfo1_2.Text = "1 - MivolixFpMate installato\n";
@@ -195,7 +195,7 @@ namespace setUpFpMate
             int result;
             // The progress text can only be painted through the DoEvents call below, because
             // WaitForExit then blocks the UI thread until the installer ends.
-            if (glbVars.language == 1)
+            if (glbVars.language == glbVars.ENGLISH)
                 lblInfo1_2.Text = "1 - Installing MivolixFpMate";
             else
                 lblInfo1_2.Text = "1 - Installazione di MivolixFpMate in corso";
@@ -233,7 +233,7 @@ namespace setUpFpMate
             // Italian and other values English; the cancel button is renamed 'Fine' or 'Exit' in
             // place of the designer's 'Annulla'.
             lblInfo2_4.Visible = true;
-            if (Language == 0)
+            if (Language == glbVars.ITALIAN)
             {    
                 lblInfo2_1.Text = "DRIVER USB";
                 lblInfo2_2.Text = "Da installare nel caso in cui la stampante fiscale sarà connessa\nal computer tramite interfaccia USB.\n";
@@ -299,7 +299,7 @@ lblInfo2_4.Text = "Install USB Driver?\n";
                 if (res != 0)
                 {/*fallimento*/
 
-                    if (glbVars.language == 1)
+                    if (glbVars.language == glbVars.ENGLISH)
                     {
                         lblInfo2_2.Text = "2 - TM-USB Installation failed\n";
                         
@@ -329,7 +329,7 @@ lblInfo2_4.Text = "Install USB Driver?\n";
                     // Recorded before the second installer runs, so it stays true even if the
                     // virtual port step then fails.
                     glbVars.installedTmUsb = true;
-                    if (glbVars.language == 1)
+                    if (glbVars.language == glbVars.ENGLISH)
                         lblInfo2_2.Text = "2 - TM-USB Installed\n";
                     else
                         lblInfo2_2.Text = "2 - TM-USB Installato\n";
@@ -345,7 +345,7 @@ lblInfo2_4.Text = "Install USB Driver?\n";
                     // tells the user to remove an installed 'MIVOLIX TM Virtual Port Driver'
                     // first.
                     string messageErr;
-                    if (glbVars.language == 1)
+                    if (glbVars.language == glbVars.ENGLISH)
                     {
                         lblInfo2_3.Text = "3 - TM Virtual Port Driver installation failed\n";
                         messageErr="TM Virtual Port Drivere Installation failed.\n";
@@ -392,7 +392,7 @@ lblInfo2_4.Text = "Install USB Driver?\n";
                         res = tmComUsbPatchInstall();
                         if (res != 0)
                         {/*fallimento*/
-                            if (glbVars.language == 1)
+                            if (glbVars.language == glbVars.ENGLISH)
                             {
                                 lblInfo2_3.Text = "3 - TM Virtual Port Driver installation failed\n";
                                 MessageBox.Show("TMCOMUSB Installation Failed", "TMCOMUSB", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -419,7 +419,7 @@ lblInfo2_4.Text = "Install USB Driver?\n";
                     // Set only after every driver step succeeded; its true value turns the next
                     // continueUsb click into a call to continueInstalling.
                     glbVars.installedTmComUsb = true;
-                    if (glbVars.language == 1)
+                    if (glbVars.language == glbVars.ENGLISH)
                         lblInfo2_3.Text = "3 - TM Virtual Port Driver installed\n";
                     else
                         lblInfo2_3.Text = "3 - TM Virtual Port Driver installato\n";
@@ -434,7 +434,7 @@ lblInfo2_4.Text = "Install USB Driver?\n";
                 lblInfo2_4.Visible = false;
                 // With the drivers in place, the yes button is renamed Continue and the no button
                 // hidden, leaving Continue, Back and Exit.
-                if (glbVars.language == 0)
+                if (glbVars.language == glbVars.ITALIAN)
                 {
                       
                     cancelButton.Text = "Fine";
@@ -469,7 +469,7 @@ lblInfo2_4.Text = "Install USB Driver?\n";
             // process exits.
             int result;
             
-            if (glbVars.language == 1)
+            if (glbVars.language == glbVars.ENGLISH)
                 lblInfo2_2.Text = "2 - Installing TM-USB";
             else
                 lblInfo2_2.Text = "2 - Installazione TM-USB in corso";
@@ -493,7 +493,7 @@ lblInfo2_4.Text = "Install USB Driver?\n";
             // Follows the same pattern as tmUsbInstall, but starts the virtual port driver
             // installer with -s1 and reports on lblInfo2_3.
             int result;
-            if (glbVars.language == 1)
+            if (glbVars.language == glbVars.ENGLISH)
                 lblInfo2_3.Text = "3 - Installing TM Virtual Port Driver";
             else
                 lblInfo2_3.Text = "3 - Installazione TM Virtual Port Driver in corso";
@@ -521,7 +521,7 @@ lblInfo2_4.Text = "Install USB Driver?\n";
             // target exists, while File.Delete does nothing for a missing file. A denied write
             // under system32 throws an exception rather than returning a code.
             int result;
-            if (glbVars.language == 1)
+            if (glbVars.language == glbVars.ENGLISH)
                 lblInfo2_3.Text = "3 - Installing TM Virtual Port Driver";
             else
                 lblInfo2_3.Text = "3 - Installazione TM Virtual Port Driver in corso";
@@ -658,7 +658,7 @@ lblInfo2_4.Text = "Install USB Driver?\n";
             DialogResult result;
             // Here language 1 gives English and any other value Italian. Answering No leaves the
             // form unchanged; Yes sets endProgram and closes.
-            if (glbVars.language == 1)
+            if (glbVars.language == glbVars.ENGLISH)
                 result = MessageBox.Show("Exit the program?", "SetUp MivolixFpMate", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
             else
                 result = MessageBox.Show("Uscire dal programma?", "SetUp MivolixFpMate", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);

@@ -37,7 +37,7 @@ namespace setUpFpMate
         {
             // As in Form2_Load, language 0 gives Italian and any other value English.
             string bits = glbVars.cpu64bit ? "64" : "32";
-            if (glbVars.language == 0)
+            if (glbVars.language == glbVars.ITALIAN)
             {
                 lblMain.Text = "Installazione guidata di MivolixFpMate\nPer Sistema Operativo a " + bits + " bit";
                 lblInfo1.Text = "Installazione di MivolixFpMate completata.\n";
@@ -92,7 +92,7 @@ namespace setUpFpMate
         /*esce dal programma*/
         private void cancelButton_Click(object sender, EventArgs e)
         {
-            string question = glbVars.language == 0 ? "Uscire dal programma?" : "Exit the program?";
+            string question = glbVars.language == glbVars.ITALIAN ? "Uscire dal programma?" : "Exit the program?";
             if (MessageBox.Show(question, "SetUp MivolixFpMate", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
                 glbVars.endProgram = true;

@@ -13,6 +13,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using global;
 
 namespace setUpFpMate
 {
@@ -253,7 +254,7 @@ namespace setUpFpMate
 			InitializeComponent();
 			// Starts at page 0, matching the page that showInstruction_0 draws below.
 			counter = 0;
-			if (global::global.glbVars.language == 0) {
+			if (glbVars.language == glbVars.ITALIAN) {
 				continueButton.Text = "Avanti >";
 				backButton.Text = "< Indietro";
 			} else {
@@ -263,7 +264,7 @@ namespace setUpFpMate
 			}
 			// Outside guide-only mode Back is disabled on page 0, so the first page cannot be
 			// closed through Back. In guide-only mode, Back on page 0 closes the form.
-			if (global::global.glbVars.onlySetUpGuide==false) {
+			if (glbVars.onlySetUpGuide==false) {
 				backButton.Enabled = false;
 			}
 			showInstruction_0();
@@ -286,7 +287,7 @@ namespace setUpFpMate
 			}
 			
 			switch (counter) {
-				case 0: showInstruction_0(); if (global::global.glbVars.onlySetUpGuide==false) backButton.Enabled=false; break;
+				case 0: showInstruction_0(); if (glbVars.onlySetUpGuide==false) backButton.Enabled=false; break;
 				// Re-enables Back, which may have been disabled on page 0.
 				case 1: backButton.Enabled=true; showInstruction_1(); break;
 				case 2: showInstruction_2(); break;
@@ -316,7 +317,7 @@ namespace setUpFpMate
                     // Returning to page 0 shows the keyboard choice again with its earlier
                     // selection intact, because the radio buttons were only hidden and never
                     // reset.
-                    case 0: if (global::global.glbVars.onlySetUpGuide == false) backButton.Enabled = false;
+                    case 0: if (glbVars.onlySetUpGuide == false) backButton.Enabled = false;
                             tiproKeyboard.Visible = true; pcKeyboard.Visible = true; showInstruction_0(); break;
 					case 1: showInstruction_1(); backButton.Enabled=true; break;
 					case 2: showInstruction_2(); break;
@@ -335,7 +336,7 @@ namespace setUpFpMate
 			lblImage1.Text = lblImage2.Text = lblImage3.Text = "";
 			lblInfo2.Text = lblInfo3.Text = lblInfo4.Text = lblInfo5.Text = lblInfo6.Text = "";
 
-			if (global::global.glbVars.language == 0) {
+			if (glbVars.language == glbVars.ITALIAN) {
 				showInstruction_0_It();
 			} else {
 				showInstruction_0_En();
@@ -366,7 +367,7 @@ namespace setUpFpMate
 		private void showInstruction_1() {
 			lblImage1.Text = lblImage2.Text = lblImage3.Text = lblInfo6.Text = "";
 
-			if (global::global.glbVars.language == 0) {
+			if (glbVars.language == glbVars.ITALIAN) {
 				showInstruction_1_It();
 			} else {
 				showInstruction_1_En();
@@ -433,7 +434,7 @@ namespace setUpFpMate
 		private void showInstruction_2() {
 			lblImage1.Text = lblImage2.Text = lblImage3.Text = lblInfo6.Text = "";
 
-			if (global::global.glbVars.language == 0) {
+			if (glbVars.language == glbVars.ITALIAN) {
 				showInstruction_2_It();
 			} else {
 				showInstruction_2_En();
@@ -496,7 +497,7 @@ namespace setUpFpMate
 			lblInfo4.Text = "";
 			lblInfo5.Text = "";
 
-			if (global::global.glbVars.language == 0) {
+			if (glbVars.language == glbVars.ITALIAN) {
 				showInstruction_3_It();
 			} else {
 				showInstruction_3_En();
@@ -534,7 +535,7 @@ namespace setUpFpMate
 			lblInfo5.Text = "";
 			lblInfo6.Text = "";
 
-			if (global::global.glbVars.language == 0) {
+			if (glbVars.language == glbVars.ITALIAN) {
 				showInstruction_4_It();
 			} else {
 				showInstruction_4_En();
@@ -570,7 +571,7 @@ namespace setUpFpMate
 			lblInfo5.Text = "";
 			lblInfo6.Text = "";
 
-			if (global::global.glbVars.language == 0) {
+			if (glbVars.language == glbVars.ITALIAN) {
 				showInstruction_5_It();
 			} else {
 				showInstruction_5_En();
