@@ -869,8 +869,6 @@ lblInfo2_4.Text = "Install USB Driver?\n";
         private Label lblInfo2_2;
         private Label lblInfo2_3;
         private Label lblInfo2_1;
+        #endregion
     }
 }
-
-
-            #endregion
